@@ -10,7 +10,7 @@ public static class MyExtensions
 		Process.Start(new ProcessStartInfo("curl", "http://localhost:5000")
 		{
 			CreateNoWindow = true
-		});
+		}).Dispose();
 	}
 }
 
